@@ -491,6 +491,82 @@ namespace MessagePack {
                                 private static global::System.ReadOnlySpan<byte> GetSpan_ErrorCode() { return new byte[]{169, 69, 114, 114, 111, 114, 67, 111, 100, 101}; }
                                 private static global::System.ReadOnlySpan<byte> GetSpan_IsSuccess() { return new byte[]{169, 73, 115, 83, 117, 99, 99, 101, 115, 115}; }
                                 private static global::System.ReadOnlySpan<byte> GetSpan_Reason() { return new byte[]{166, 82, 101, 97, 115, 111, 110}; }
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Value() { return new byte[]{165, 86, 97, 108, 117, 101}; }
+
+                                public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Api.Contracts.Dtos.HubResult<T> value, global::MessagePack.MessagePackSerializerOptions options)
+                                {
+                                    if (value == null) { writer.WriteNil(); return; }
+
+                                    var formatterResolver = options.Resolver;
+                                    writer.WriteMapHeader(4);
+                                    writer.WriteRaw(GetSpan_ErrorCode());
+                                    formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.Guid>>().Serialize(ref writer, value.ErrorCode, options);
+                                    writer.WriteRaw(GetSpan_IsSuccess());
+                                    writer.Write(value.IsSuccess);
+                                    writer.WriteRaw(GetSpan_Reason());
+                                    formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Reason, options);
+                                    writer.WriteRaw(GetSpan_Value());
+                                    formatterResolver.GetFormatterWithVerify<T>().Serialize(ref writer, value.Value, options);
+                                }
+
+                                public global::ControlR.Libraries.Api.Contracts.Dtos.HubResult<T> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                                {
+                                    if (reader.TryReadNil())
+                                    {
+                                        return null;
+                                    }
+
+                                    options.Security.DepthStep(ref reader);
+                                    var formatterResolver = options.Resolver;
+                                    var length = reader.ReadMapHeader();
+                                    var ____result = default(global::ControlR.Libraries.Api.Contracts.Dtos.HubResult<T>);
+
+                                    var __ErrorCode__ = default(global::System.Nullable<global::System.Guid>);
+                                    var __IsSuccess__ = default(bool);
+                                    var __Reason__ = default(string);
+                                    var __Value__ = default(T);
+
+                                    for (int i = 0; i < length; i++)
+                                    {
+                                        var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                        switch (stringKey.Length)
+                                        {
+                                            case 5:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 435761733974UL)
+                                                {
+                                                    __Value__ = formatterResolver.GetFormatterWithVerify<T>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+                                                break;
+                                            case 6:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 121424956187986UL)
+                                                {
+                                                    __Reason__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+                                                break;
+                                            case 9:
+                                                var key = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                                if (key == 7237077284982780485UL && stringKey[0] == 101)
+                                                {
+                                                    __ErrorCode__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.Guid>>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+                                                if (key == 8315161565830804297UL && stringKey[0] == 115)
+                                                {
+                                                    __IsSuccess__ = reader.ReadBoolean();
+                                                    continue;
+                                                }
+                                                break;
+                                        }
+
+                                        reader.Skip();
+                                    }
+
+                                    ____result = new global::ControlR.Libraries.Api.Contracts.Dtos.HubResult<T>(__Value__, __IsSuccess__, __Reason__, __ErrorCode__);
+                                    reader.Depth--;
+                                    return ____result;
+                                }
                             }
                         }
                     }
