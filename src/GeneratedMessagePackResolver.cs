@@ -7,7 +7,6 @@ using global::MessagePack.Formatters;
 namespace MessagePack
 {
     internal partial class GeneratedMessagePackResolver : IFormatterResolver
-    
     {
         public static readonly global::MessagePack.IFormatterResolver Instance = new GeneratedMessagePackResolver();
 
