@@ -239,10 +239,10 @@ namespace MessagePack {
                                                 }
                                                 break;
                                             case 9:
-                                                // Slice(1) drops the first byte of the prebuilt
-                                                // span, which is written raw only on serialize. This
-                                                // leaves just the key bytes that ReadStringSpan
-                                                // returns, so the lengths and contents line up.
+                                                // Slice(1) drops the string header byte that starts
+                                                // the prebuilt span. This leaves just the key bytes
+                                                // that ReadStringSpan returns, so the lengths and
+                                                // contents line up.
                                                 if (global::System.MemoryExtensions.SequenceEqual<byte>(stringKey, GetSpan_IsSuccess().Slice(1)))
                                                 {
                                                     __IsSuccess__ = reader.ReadBoolean();
@@ -456,9 +456,9 @@ namespace MessagePack {
                                             case 9:
                                                 // Both ErrorCode and IsSuccess have nine-character
                                                 // keys, so the key is computed once and tested
-                                                // against each candidate. The extra first-byte check
-                                                // keeps two keys that share the same automata value
-                                                // apart.
+                                                // against each candidate. GetKey consumes the first
+                                                // eight bytes, so stringKey[0] is then the ninth
+                                                // byte, which must match as well.
                                                 var key = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
                                                 if (key == 7237077284982780485UL && stringKey[0] == 101)
                                                 {

@@ -84,7 +84,7 @@ namespace MessagePack
                         case 9: return new global::MessagePack.Formatters.ListFormatter<global::ControlR.Libraries.Api.Contracts.Dtos.ServerApi.LogFileGroupDto>();
                         case 10: return new global::MessagePack.Formatters.InterfaceReadOnlyListFormatter<global::ControlR.Libraries.Api.Contracts.Dtos.Devices.Drive>();
                         // This formatter lives in the MessagePack.ImmutableCollection namespace,
-                        // so that package must be referenced alongside the core library.
+                        // which the core MessagePack package holds.
                         case 11: return new global::MessagePack.ImmutableCollection.ImmutableArrayFormatter<global::System.Guid>();
                         // Keys 12 to 25 are enum formatters, covering both enums declared in this
                         // library and framework enums such as DriveType, HttpStatusCode,
